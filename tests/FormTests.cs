@@ -9,8 +9,9 @@ namespace GTAVPS3XBOX360Cheats.Tests {
         internal static int Main() {
             System.Windows.Forms.Application.EnableVisualStyles();
             FormTests.Check("start: title, icon, border and the two tabs in order", FormTests.Start);
-            FormTests.Check("PS3 tab: General and Vehicles with names and pictures, logo", form => FormTests.ConsoleTab(form, "TabPage1", "GroupBox2", "GroupBox1", "PictureBox52", "Label52", "Button1"));
-            FormTests.Check("XBOX360 tab: General and Vehicles with names and pictures, logo", form => FormTests.ConsoleTab(form, "TabPage2", "GroupBox3", "GroupBox4", "PictureBox51", "Label53", "Button2"));
+            FormTests.Check("a console's tab: on PS3 and XBOX360, General and Vehicles with names and pictures, logo", form =>
+                FormTests.ConsoleTab(form, "TabPage1", "GroupBox2", "GroupBox1", "PictureBox52", "Label52", "Button1")
+                ?? FormTests.ConsoleTab(form, "TabPage2", "GroupBox3", "GroupBox4", "PictureBox51", "Label53", "Button2"));
             System.Console.WriteLine(FormTests.passed + " passed, " + FormTests.failed + " failed");
             return FormTests.failed == 0 ? 0 : 1;
         }
